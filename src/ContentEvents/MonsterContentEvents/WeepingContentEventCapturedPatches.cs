@@ -1,7 +1,5 @@
 using MoreComments;
 using HarmonyLib;
-using MoreComments.Managers;
-using MoreComments.Utilities;
 using UnityEngine;
 using Zorro.Core;
 

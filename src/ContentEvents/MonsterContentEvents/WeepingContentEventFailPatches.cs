@@ -1,6 +1,4 @@
 using MoreComments;       using HarmonyLib;
-using MoreComments.Managers;
-using MoreComments.Utilities;
 using UnityEngine;
 using Zorro.Core;
 
