@@ -1,4 +1,4 @@
-using System;
+using System.IO;
 using System.Linq;
 using MoreComments.ContenEvents.PlayerBaseEvents;
 using Xunit;
@@ -9,6 +9,22 @@ namespace MoreComments.Tests
     {
         private static string[] Named(string[] lines, string name) =>
             lines.Select(line => line.Replace("<playername>", name)).ToArray();
+
+        [Fact]
+        public void OnCameraSpeakingLinesComeOnlyAboveTheMicrophoneThreshold()
+        {
+            PluginLoader.Load();
+            string[] normal = Named(File.ReadAllLines(Path.Combine(MoreComments.Location, "Players", "PlayerNormalComments.txt")), "Ann");
+            string[] speaking = Named(File.ReadAllLines(Path.Combine(MoreComments.Location, "Players", "PlayerSpeakingComments.txt")), "Ann");
+
+            // A speaking line comes in about three calls of ten above the threshold.
+            var quiet = Enumerable.Range(0, 200).Select(_ => new PlayerContentEvent { playerName = "Ann", microphoneFactor = 0.4f }.GenerateComment().Text).ToList();
+            var loud = Enumerable.Range(0, 200).Select(_ => new PlayerContentEvent { playerName = "Ann", microphoneFactor = 1f }.GenerateComment().Text).ToList();
+
+            Assert.All(quiet, text => Assert.Contains(text, normal));
+            Assert.All(loud, text => Assert.Contains(text, normal.Concat(speaking)));
+            Assert.Contains(loud, text => speaking.Contains(text));
+        }
 
         [Fact]
         public void DeadAndRagdollCommentsComeFromTheirPoolsWithTheName()

@@ -66,7 +66,7 @@ namespace MoreComments.ContenEvents.MonsterContentEvents
         {
             // The key string is passed exactly as written, so it must match the stored key
             // character for character.
-            __result = new Comment(Utility.GetComments("Monsters", "(BigSlapPeacefulComments").GetRandom());
+            __result = new Comment(Utility.GetComments("Monsters", "BigSlapPeacefulComments").GetRandom());
             // Returning false skips the original, leaving __result as set here.
             return false;
         }
