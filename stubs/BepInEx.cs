@@ -47,15 +47,15 @@ namespace BepInEx.Logging
 {
     public class ManualLogSource
     {
-        public string SourceName { get; }
+        private readonly string sourceName;
 
         public ManualLogSource(string sourceName)
         {
-            SourceName = sourceName;
+            this.sourceName = sourceName;
         }
 
-        public void LogInfo(object data) => Console.WriteLine($"[Info   :{SourceName}] {data}");
+        public void LogInfo(object data) => Console.WriteLine($"[Info   :{sourceName}] {data}");
 
-        public void LogDebug(object data) => Console.WriteLine($"[Debug  :{SourceName}] {data}");
+        public void LogDebug(object data) => Console.WriteLine($"[Debug  :{sourceName}] {data}");
     }
 }

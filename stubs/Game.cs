@@ -7,15 +7,9 @@ using System.Collections.Generic;
 [AttributeUsage(AttributeTargets.Class)]
 public class ContentWarningPluginAttribute : Attribute
 {
-    public string Id { get; }
-    public string Version { get; }
-    public bool VanillaCompatible { get; }
-
+    // The game reads these when it lists the plugin; nothing here does.
     public ContentWarningPluginAttribute(string id, string version, bool vanillaCompatible)
     {
-        Id = id;
-        Version = version;
-        VanillaCompatible = vanillaCompatible;
     }
 }
 
