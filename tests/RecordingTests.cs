@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -25,6 +26,9 @@ namespace MoreComments.Tests
             File.WriteAllText(Path.Combine(folder, "Players", "PlayerNormalComments.txt"),
                 "<playername> at <timestamp> with <likes> likes\n");
             MoreComments.Location = folder;
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            // A comma-decimal culture must not turn "3.5s" into "3,5s".
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             try
             {
                 GameAPI.CurrentDay = 2;
@@ -50,6 +54,7 @@ namespace MoreComments.Tests
             finally
             {
                 MoreComments.Location = shipped;
+                CultureInfo.CurrentCulture = culture;
                 Directory.Delete(folder, true);
             }
         }

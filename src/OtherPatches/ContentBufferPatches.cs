@@ -1,6 +1,7 @@
 using HarmonyLib;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 namespace MoreComments.OtherPatches
@@ -23,8 +24,9 @@ namespace MoreComments.OtherPatches
                 comment.Face = FaceDatabase.GetRandomFaceIndex();
                 comment.FaceColor = FaceDatabase.GetRandomColorIndex();
                 // Placeholders in the text files are filled after Time and Likes are assigned;
-                // swapping the order would insert unset values. A time of 3.5 becomes "3.5s".
-                comment.Text = comment.Text.Replace("<timestamp>", string.Format("{0}s", comment.Time));
+                // swapping the order would insert unset values. A time of 3.5 becomes "3.5s" in
+                // every culture.
+                comment.Text = comment.Text.Replace("<timestamp>", string.Format(CultureInfo.InvariantCulture, "{0}s", comment.Time));
                 comment.Text = comment.Text.Replace("<likes>", comment.Likes.ToString());
                 comments.Add(comment);
             }
