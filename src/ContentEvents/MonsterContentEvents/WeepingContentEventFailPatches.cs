@@ -1,4 +1,5 @@
-using MoreComments;       using HarmonyLib;
+using MoreComments;
+using HarmonyLib;
 using UnityEngine;
 using Zorro.Core;
 
